@@ -280,12 +280,12 @@ namespace CalroVex.AppCommonBootstrapper
             if (null == Application.Current.Resources.MergedDictionaries)
                 return;
 
-            // The Count <= 1 test makes the setup below run only on the first call that finds at
-            // most one merged dictionary; once AppDictionary is added the count rises and later
-            // calls skip it. This guard is required because OverrideMetadata on
+            // The Count < 1 test makes the setup below run only on the first call, while no
+            // dictionary is merged; once AppDictionary is added the count is 1 and later calls
+            // skip it. This guard is required because OverrideMetadata on
             // FrameworkElement.LanguageProperty throws if the metadata for that type is overridden
             // a second time.
-            if (Application.Current.Resources.MergedDictionaries.Count <= 1)
+            if (Application.Current.Resources.MergedDictionaries.Count < 1)
             {
                 //Add the default style
                 Application.Current.Resources.MergedDictionaries.Add(new AppDictionary());

@@ -1,0 +1,11 @@
+namespace CalroVex.MercuryCommonCalibrationService
+{
+    using CalroVex.MercuryCommonPublicInterfaces;
+
+    /// <summary>
+    /// calibration service
+    /// </summary>
+    public class CalibrationService : ICalibrationService
+    {
+    }
+}

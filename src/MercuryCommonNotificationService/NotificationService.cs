@@ -1,0 +1,11 @@
+namespace CalroVex.MercuryCommonNotificationService
+{
+    using CalroVex.MercuryCommonPublicInterfaces;
+
+    /// <summary>
+    /// notification service
+    /// </summary>
+    public class NotificationService : INotificationService
+    {
+    }
+}

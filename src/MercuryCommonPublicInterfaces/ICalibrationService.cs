@@ -1,0 +1,9 @@
+namespace CalroVex.MercuryCommonPublicInterfaces
+{
+    /// <summary>
+    /// calibration service
+    /// </summary>
+    public interface ICalibrationService
+    {
+    }
+}

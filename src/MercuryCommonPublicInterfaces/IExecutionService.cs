@@ -1,0 +1,9 @@
+namespace CalroVex.MercuryCommonPublicInterfaces
+{
+    /// <summary>
+    /// execution service
+    /// </summary>
+    public interface IExecutionService
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace CalroVex.MercuryCommonPublicInterfaces
+{
+    /// <summary>
+    /// history service
+    /// </summary>
+    public interface IHistoryService
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace CalroVex.MercuryCommonPublicInterfaces
+{
+    /// <summary>
+    /// notification service
+    /// </summary>
+    public interface INotificationService
+    {
+    }
+}

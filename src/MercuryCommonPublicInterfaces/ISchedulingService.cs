@@ -1,0 +1,9 @@
+namespace CalroVex.MercuryCommonPublicInterfaces
+{
+    /// <summary>
+    /// scheduling service
+    /// </summary>
+    public interface ISchedulingService
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace CalroVex.MercuryCommonPublicInterfaces
+{
+    /// <summary>
+    /// test service
+    /// </summary>
+    public interface ITestService
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace CalroVex.MercuryCommonPublicInterfaces
+{
+    /// <summary>
+    /// units service
+    /// </summary>
+    public interface IUnitsService
+    {
+    }
+}
