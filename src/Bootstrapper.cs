@@ -2,6 +2,7 @@ namespace CalroVex.AppCommonBootstrapper
 {
     using System;
     using System.Globalization;
+    using System.Linq;
     using Prism.Modularity;
     using Prism.Unity;
     using CalroVex.AppCommonBootstrapper;
@@ -280,12 +281,13 @@ namespace CalroVex.AppCommonBootstrapper
             if (null == Application.Current.Resources.MergedDictionaries)
                 return;
 
-            // The Count < 1 test makes the setup below run only on the first call, while no
-            // dictionary is merged; once AppDictionary is added the count is 1 and later calls
-            // skip it. This guard is required because OverrideMetadata on
+            // The setup below runs only on the first call that finds at most one merged
+            // dictionary and no AppDictionary among them; once AppDictionary is added later
+            // calls skip it. This guard is required because OverrideMetadata on
             // FrameworkElement.LanguageProperty throws if the metadata for that type is overridden
             // a second time.
-            if (Application.Current.Resources.MergedDictionaries.Count < 1)
+            if ((Application.Current.Resources.MergedDictionaries.Count <= 1)
+                && !Application.Current.Resources.MergedDictionaries.OfType<AppDictionary>().Any())
             {
                 //Add the default style
                 Application.Current.Resources.MergedDictionaries.Add(new AppDictionary());
