@@ -5,7 +5,6 @@ namespace CalroVex.AppCommonBootstrapper
     using System.Linq;
     using Prism.Modularity;
     using Prism.Unity;
-    using CalroVex.AppCommonBootstrapper;
     using CalroVex.AppCommonBootstrapper.Dictionaries;
     using CalroVex.MercuryCommonApplicationService;
     using CalroVex.MercuryCommonCalibrationService;
